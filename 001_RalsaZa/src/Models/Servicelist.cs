@@ -1,0 +1,16 @@
+/*
+ * A row of the servicelist table; EF Core picks Id as the key by naming convention.
+ */
+#nullable disable
+
+namespace RalsaZa.Models
+{
+    public class Servicelist
+    {
+        public string Servicename { get; set; }
+        public int Periodcheck { get; set; }
+        public int Id { get; set; }
+        public int Typeservce { get; set; }
+        public bool? Found { get; set; }
+    }
+}

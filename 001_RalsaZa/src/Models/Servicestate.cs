@@ -1,0 +1,17 @@
+/*
+ * A row of the servicestate table, keyed by Serviceid, so each service has at most one state row.
+ */
+using System;
+
+#nullable disable
+
+namespace RalsaZa.Models
+{
+    public class Servicestate
+    {
+        public int Serviceid { get; set; }
+        public string Statestr { get; set; }
+        public int? Stateint { get; set; }
+        public DateTime? Lastupdate { get; set; }
+    }
+}
