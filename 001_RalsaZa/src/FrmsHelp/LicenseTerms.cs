@@ -1,12 +1,20 @@
 /*
- * A Windows Forms window whose Dispose simply defers to Form.
+ * Shows, read-only, the licence terms that ship beside the program in LicenseTerms.txt.
  */
+using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace RalsaZa.FrmsHelp
 {
-    public class LicenseTerms : Form
+    public partial class LicenseTerms : Form
     {
+        public LicenseTerms()
+        {
+            InitializeComponent();
+            textBoxTerms.Text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LicenseTerms.txt"));
+        }
+
         protected override void Dispose(bool disposing)
         {
             base.Dispose(disposing);

@@ -1,3 +1,7 @@
+/*
+ * A row of the configdb table, keyed by Idconnect, linking a connection string, type text and
+ * query to a service id.
+ */
 using System;
 
 #nullable disable

@@ -1,3 +1,6 @@
+/*
+ * A row of the servicelist table; EF Core picks Id as the key by naming convention.
+ */
 #nullable disable
 
 namespace RalsaZa.Models

@@ -1,3 +1,6 @@
+/*
+ * A row of the servicestate table, keyed by Serviceid, so each service has at most one state row.
+ */
 using System;
 
 #nullable disable

@@ -1,10 +1,15 @@
+/*
+ * Maps the three entity types to the configdb, servicelist and servicestate tables for EF Core and
+ * exposes each as a DbSet. OnModelCreating sets keys, lowercase names and text lengths, then hands
+ * the builder to a partial hook.
+ */
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata;
 
 
 namespace RalsaZa.Models
 {
-    public class WatchDogContext : DbContext
+    public partial class WatchDogContext : DbContext
     {
         public WatchDogContext()
         {
@@ -38,6 +43,8 @@ namespace RalsaZa.Models
 
             modelBuilder.Entity<Configdb>(entity =>
             {
+                // Convention only finds keys named Id or ConfigdbId, so Idconnect has to be
+                // declared explicitly.
                 entity.HasKey(e => e.Idconnect)
                     .HasName("configdb_pkey");
 
@@ -117,6 +124,12 @@ namespace RalsaZa.Models
                     .HasMaxLength(50)
                     .HasColumnName("statestr");
             });
+
+            // Called last, so a partial implementation, if declared, can change any mapping above;
+            // without one, the call does nothing.
+            OnModelCreatingPartial(modelBuilder);
         }
+
+        partial void OnModelCreatingPartial(ModelBuilder modelBuilder);
     }
 }

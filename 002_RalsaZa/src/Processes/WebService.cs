@@ -1,3 +1,7 @@
+/*
+ * Holds one monitored service's identifier, name, check period, last status and a Timer field, and
+ * test echoes the name to the console.
+ */
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -34,7 +38,7 @@ namespace RalsaZa.Processes
 
         public int ServiceID { get; set; }
 
-        struct TypeOfConn
+        private struct TypeOfConn
         {
             public bool IsSQL;
             public bool IsOracle;
@@ -45,9 +49,13 @@ namespace RalsaZa.Processes
         /// arrays to run.
         /// </summary>
         private TypeOfConn s;
+        /// <summary>
+        /// If ServiceName is null, only the prefix prints, because concatenation treats null as
+        /// empty.
+        /// </summary>
         public void test()
         {
-            
+            Console.WriteLine("message from the service:" + ServiceName);
         }
         public WebService(string ServiceName,int PeriodCheck, int ServiceID)
         {

@@ -1,3 +1,7 @@
+/*
+ * Carries a watched service's id, name, check period, last status and a Timer field, and test
+ * writes the name to standard output.
+ */
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,7 +37,7 @@ namespace RalsaZa.Processes
 
         public int ServiceID { get; set; }
 
-        struct TypeOfConn
+        private struct TypeOfConn
         {
             public bool IsSQL;
             public bool IsOracle;
@@ -44,9 +48,13 @@ namespace RalsaZa.Processes
         /// arrays to run.
         /// </summary>
         private TypeOfConn s;
+        /// <summary>
+        /// A null ServiceName still prints, since string concatenation turns null into an empty
+        /// string.
+        /// </summary>
         public void test()
         {
-            
+            Console.WriteLine("message from the service:" + ServiceName);
         }
         public WindowsService(string ServiceName,int PeriodCheck, int ServiceID)
         {
