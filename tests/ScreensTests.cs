@@ -1,4 +1,5 @@
 using System.IO;
+using Microsoft.EntityFrameworkCore;
 using System.Linq;
 using System.Windows.Forms;
 using RalsaZa.FrmsHelp;
@@ -33,6 +34,7 @@ namespace RalsaZa.Tests
         {
             string other = Db + ";Application Name=watchdog-test";
             using var form = new DatabaseForm();
+            form.Show();
             Assert.Equal(Db, Find<TextBox>(form, "textBoxConnectionString").Text);
             Find<TextBox>(form, "textBoxConnectionString").Text = other;
             Find<Button>(form, "buttonSave").PerformClick();
