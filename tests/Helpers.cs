@@ -20,6 +20,10 @@ namespace RalsaZa.Tests
         public static readonly string Db = Environment.GetEnvironmentVariable("WATCHDOG_DB")
             ?? "Host=localhost;Username=watchdog;Password=watchdog;Database=watchdog";
 
+        /// <summary>The SQL Server stand-in that .ci/run starts (WATCHDOG_SQLSERVER, else port 14330 here).</summary>
+        public static readonly string SqlServer = Environment.GetEnvironmentVariable("WATCHDOG_SQLSERVER")
+            ?? "Server=localhost,14330;User Id=sa;Password=sa;Encrypt=false";
+
         static Helpers()
         {
             Settings.Default.ConnectionString = Db;
@@ -31,6 +35,18 @@ namespace RalsaZa.Tests
             using var cnn = new NpgsqlConnection(Db);
             cnn.Open();
             return new NpgsqlCommand(sql, cnn).ExecuteScalar();
+        }
+
+        /// <summary>Adds a service through AddService, as the user does, and returns its id.</summary>
+        public static int AddService(string name, int type, int period = 200)
+        {
+            using var form = new FrmsServices.AddService();
+            form.Show();
+            Find<TextBox>(form, "textBoxServiceName").Text = name;
+            Find<NumericUpDown>(form, "numericUpDownPeriod").Value = period;
+            Find<ComboBox>(form, "comboBoxTypeService").SelectedIndex = type;
+            Find<Button>(form, "buttonAdd").PerformClick();
+            return Convert.ToInt32(Scalar($"select max(id) from servicelist where servicename = '{name}'"));
         }
 
         public static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -51,7 +67,7 @@ namespace RalsaZa.Tests
                 shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                 if (shown == null) return;
                 timer.Stop();
-                text = string.Join("|", shown.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                text = shown.Text + "|" + string.Join("|", shown.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                     .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(shown)));
                 shown.Close();
             };
