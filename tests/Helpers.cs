@@ -49,6 +49,10 @@ namespace RalsaZa.Tests
             return Convert.ToInt32(Scalar($"select max(id) from servicelist where servicename = '{name}'"));
         }
 
+        /// <summary>The row of a screen's grid whose column Служба holds the name.</summary>
+        public static DataGridViewRow Row(Form form, string grid, string name) =>
+            Find<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Служба"].Value == name);
+
         public static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();

@@ -22,8 +22,7 @@ namespace RalsaZa.Tests
             Scalar($"insert into configdb (serviceid, typeconnect, query, isqueryok) values ({id}, 'PSQL', 'select 1', true)");
             using var form = new ProtocolExch();
             form.Show();
-            var row = Find<DataGridView>(form, "dataGridViewQueries").Rows.Cast<DataGridViewRow>()
-                .Single(r => (string)r.Cells["Служба"].Value == name);
+            var row = Row(form, "dataGridViewQueries", name);
             Assert.Equal("PSQL", row.Cells["Тип"].Value);
             Assert.Equal(true, row.Cells["Выполнен"].Value);
             var opened = new[] { "buttonAdd", "buttonDelete" }.Select(b => Dialog(Find<Button>(form, b).PerformClick).form?.GetType());

@@ -17,8 +17,7 @@ namespace RalsaZa.Tests
             AddService(name, 1, 3000);
             using var form = new ServiceMainConfig();
             form.Show();
-            var row = Find<DataGridView>(form, "dataGridViewServices").Rows.Cast<DataGridViewRow>()
-                .Single(r => (string)r.Cells["Служба"].Value == name);
+            var row = Row(form, "dataGridViewServices", name);
             Assert.Equal(3000, row.Cells["Период"].Value);
             Assert.Equal("Сайт IIS", row.Cells["Тип"].Value);
             var opened = new[] { "buttonAdd", "buttonDelete", "buttonWinService", "buttonWebService" }
@@ -65,8 +64,7 @@ namespace RalsaZa.Tests
             Scalar($"update servicestate set statestr = 'Running', stateint = 4 where serviceid = {id}");
             using var form = new StatesServices();
             form.Show();
-            var row = Find<DataGridView>(form, "dataGridViewStates").Rows.Cast<DataGridViewRow>()
-                .Single(r => (string)r.Cells["Служба"].Value == name);
+            var row = Row(form, "dataGridViewStates", name);
             Assert.Equal("Running", row.Cells["Состояние"].Value);
             Assert.Equal(4, row.Cells["Код"].Value);
         }

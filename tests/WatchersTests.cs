@@ -30,8 +30,9 @@ namespace RalsaZa.Tests
             var combo = Find<ComboBox>(form, "comboBoxService");
             combo.SelectedIndex = combo.FindStringExact(name);
             var start = Find<Button>(form, "buttonStart");
-            if (!message) start.PerformClick();
-            return message ? Dialog(start.PerformClick).text : null;
+            if (message) return Dialog(start.PerformClick).text;
+            start.PerformClick();
+            return null;
         }
 
         [Theory]

@@ -84,7 +84,7 @@ namespace WatchDog.SqlServerStandIn
         {
             const int room = 4096 - 8;
             byte id = 1;
-            for (int at = 0; at < data.Length || at == 0; at += room)
+            for (int at = 0; ; at += room)
             {
                 int size = Math.Min(room, data.Length - at);
                 bool last = at + room >= data.Length;
@@ -130,8 +130,7 @@ namespace WatchDog.SqlServerStandIn
             w.Write((ushort)(1 + 4 + 1 + name.Length * 2 + 4));
             w.Write((byte)1);
             w.Write(new byte[] { 0x74, 0x00, 0x00, 0x04 });
-            w.Write((byte)name.Length);
-            w.Write(Encoding.Unicode.GetBytes(name));
+            w.Write(Unicode(name));
             w.Write(new byte[] { 15, 0, 0x07, 0xD0 });
             WriteDone(w, 0, 0, 0);
         }
@@ -173,8 +172,7 @@ namespace WatchDog.SqlServerStandIn
                 w.Write((byte)16);
                 w.Write((ushort)text.Length);
                 w.Write(Encoding.Unicode.GetBytes(text));
-                w.Write((byte)server.Length);
-                w.Write(Encoding.Unicode.GetBytes(server));
+                w.Write(Unicode(server));
                 w.Write((byte)0);
                 w.Write(1);
                 WriteDone(w, DoneError, 0, 0);
@@ -194,8 +192,7 @@ namespace WatchDog.SqlServerStandIn
                 w.Write((ushort)8000);
                 w.Write(Collation);
                 string name = reader.GetName(i);
-                w.Write((byte)name.Length);
-                w.Write(Encoding.Unicode.GetBytes(name));
+                w.Write(Unicode(name));
             }
             long rows = 0;
             while (reader.Read())
