@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using System.Windows.Forms;
+using Npgsql;
 using RalsaZa.FrmsServiceWD;
 using Xunit;
 using static RalsaZa.Tests.Helpers;
@@ -36,9 +38,11 @@ namespace RalsaZa.Tests
         }
 
         [Theory]
-        [InlineData(0, "Running", 4, "Stopped", 1)]
-        [InlineData(1, "Started", 1, "Stopped", 3)]
-        public void EachStateChangeIsStoredAndRunsTheConfiguredQueries(int type, string first, int firstInt, string second, int secondInt)
+        [InlineData(0, "Running", 4, "Stopped", 1, false)]
+        [InlineData(1, "Started", 1, "Stopped", 3, false)]
+        [InlineData(0, "Running", 4, "Stopped", 1, true)]
+        [InlineData(1, "Started", 1, "Stopped", 3, true)]
+        public void EachStateChangeIsStoredAndRunsTheConfiguredQueries(int type, string first, int firstInt, string second, int secondInt, bool busy)
         {
             string name = Unique("watch"), file = type == 0 ? Services : Sites;
             File.AppendAllText(file, $"{name}={first}\n");
@@ -46,6 +50,14 @@ namespace RalsaZa.Tests
             Scalar($"insert into configdb (serviceid, typeconnect, connectionstring, query) values " +
                 $"({id}, 'PSQL', '{Db}', 'insert into exchlog values (''{name}-psql'')'), " +
                 $"({id}, 'SQL', '{SqlServer}', 'insert into exchlog values (''{name}-sql'')')");
+            if (busy)
+            {
+                // configdb stays locked for two seconds, so loading the queries outlasts the first tick.
+                var cnn = new NpgsqlConnection(Db);
+                cnn.Open();
+                new NpgsqlCommand("begin; lock table configdb", cnn).ExecuteNonQuery();
+                Task.Delay(2000).ContinueWith(_ => { new NpgsqlCommand("commit", cnn).ExecuteNonQuery(); cnn.Dispose(); });
+            }
             Launch(type, name, false);
             Assert.Equal(true, Scalar($"select found from servicelist where id = {id}"));
             WaitFor(() => Equals(Scalar($"select stateint from servicestate where serviceid = {id}"), firstInt));

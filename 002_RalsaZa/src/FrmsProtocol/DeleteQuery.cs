@@ -35,9 +35,9 @@ namespace RalsaZa.FrmsProtocol
 
         private void buttonDelete_Click(object sender, EventArgs e)
         {
+            // With an empty list nothing is selected, and there is nothing to delete.
+            if (comboBoxQuery.SelectedValue == null) return;
             using var db = new WatchDogContext();
-            // First throws when no row matches, as happens when the list is empty and
-            // SelectedValue is null.
             var removequery = db.Configdbs.Where(q => q.Idconnect == (int)comboBoxQuery.SelectedValue).First();
             db.Remove(removequery);
             db.SaveChanges();

@@ -73,15 +73,14 @@ namespace RalsaZa.Processes
             {
                 
                 Site site = mngr.Sites.Where(sm => sm.Name == ServiceName).FirstOrDefault();
-                // The first check fires after 1000 ms and then every PeriodCheck ms; the timer
-                // runs CheckStatus on a thread-pool thread, so callbacks may overlap if one takes
-                // longer than the period.
-                tmrCheckStatus = new Timer(new TimerCallback(CheckStatus), site, 1000, PeriodCheck); //Таймер-событие на проверку смены состояния
-                // The query arrays below are filled after the timer is already armed; they must be
-                // ready before the first tick one second later.
+                // The query arrays are filled before the timer is armed, so the first tick runs them.
                 UpdateToDbIsFound(ServiceID, IsExists);
                 SqlCommands(ServiceID);
                 PsqlCommands(ServiceID);
+                // The first check fires after 1000 ms and then every PeriodCheck ms; the timer
+                // runs CheckStatus on a thread-pool thread, and a tick that comes while the
+                // previous one still runs is skipped.
+                tmrCheckStatus = new Timer(new TimerCallback(CheckStatus), site, 1000, PeriodCheck); //Таймер-событие на проверку смены состояния
             }
             else
             {
@@ -98,6 +97,7 @@ namespace RalsaZa.Processes
         /// </summary>
         private void CheckStatus(object state)
         {
+            if (!Monitor.TryEnter(this)) return;
             try
             {
                 using (WatchDogContext db = new WatchDogContext())
@@ -115,6 +115,10 @@ namespace RalsaZa.Processes
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("CheckStatus/"+ex.Message);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -200,7 +204,7 @@ namespace RalsaZa.Processes
         /// </summary>
         private void SqlCommands(int ServiceID)
         {
-            WatchDogContext db = new WatchDogContext();
+            using WatchDogContext db = new WatchDogContext();
             // & on two bools evaluates both sides; the result is the same as with &&.
             List<Configdb> SqlConn = db.Configdbs.Where(cd => (cd.Serviceid == ServiceID) & (cd.Typeconnect == "SQL")).ToList();
             if (SqlConn != null)
@@ -220,15 +224,13 @@ namespace RalsaZa.Processes
                 s.IsSQL = true;
             }
             else s.IsSQL = false;
-
-            db.Dispose();
         }
         /// <summary>
         /// Same as SqlCommands for rows whose Typeconnect is "PSQL".
         /// </summary>
         private void PsqlCommands(int ServiceID)
         {
-            WatchDogContext db = new WatchDogContext();
+            using WatchDogContext db = new WatchDogContext();
             List<Configdb> SqlConn = db.Configdbs.Where(cd => (cd.Serviceid == ServiceID) & (cd.Typeconnect == "PSQL")).ToList();
             if (SqlConn != null)
             {
@@ -247,8 +249,6 @@ namespace RalsaZa.Processes
                 s.IsPSQL = true;
             }
             else s.IsPSQL = false;
-            
-            db.Dispose();
         }
     }
 }

@@ -73,13 +73,12 @@ namespace RalsaZa.Processes
             if (IsExists)
             {
                 ServiceController serv = new ServiceController(ServiceName);
-                //Запуск отслеживания сервиса 
-                tmrCheckStatus = new Timer(new TimerCallback(CheckStatus), serv, 1000, PeriodCheck); //Таймер-событие на проверку смены состояния
-                // The query arrays are filled after the timer starts and must be ready before the
-                // first tick.
+                // The query arrays are filled before the timer starts, so the first tick runs them.
                 UpdateToDbIsFound(ServiceID, IsExists);
                 SqlCommands(ServiceID);
                 PsqlCommands(ServiceID);
+                //Запуск отслеживания сервиса 
+                tmrCheckStatus = new Timer(new TimerCallback(CheckStatus), serv, 1000, PeriodCheck); //Таймер-событие на проверку смены состояния
             }
             else
             {
@@ -90,6 +89,8 @@ namespace RalsaZa.Processes
         }
         private void CheckStatus(object state)
         {
+            // A tick that comes while the previous one still runs is skipped.
+            if (!Monitor.TryEnter(this)) return;
             try
             {
                 using (WatchDogContext db = new WatchDogContext())
@@ -111,6 +112,10 @@ namespace RalsaZa.Processes
             catch(Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                Monitor.Exit(this);
             }
         }
 
@@ -192,7 +197,7 @@ namespace RalsaZa.Processes
         /// </summary>
         private void SqlCommands(int ServiceID)
         {
-            WatchDogContext db = new WatchDogContext();
+            using WatchDogContext db = new WatchDogContext();
             List<Configdb> SqlConn = db.Configdbs.Where(cd => (cd.Serviceid == ServiceID) & (cd.Typeconnect == "SQL")).ToList();
             if (SqlConn != null)
             {
@@ -211,15 +216,13 @@ namespace RalsaZa.Processes
                 s.IsSQL = true;
             }
             else s.IsSQL = false;
-
-            db.Dispose();
         }
         /// <summary>
         /// Same as SqlCommands for rows whose Typeconnect is "PSQL".
         /// </summary>
         private void PsqlCommands(int ServiceID)
         {
-            WatchDogContext db = new WatchDogContext();
+            using WatchDogContext db = new WatchDogContext();
             List<Configdb> SqlConn = db.Configdbs.Where(cd => (cd.Serviceid == ServiceID) & (cd.Typeconnect == "PSQL")).ToList();
             if (SqlConn != null)
             {
@@ -238,8 +241,6 @@ namespace RalsaZa.Processes
                 s.IsPSQL = true;
             }
             else s.IsPSQL = false;
-            
-            db.Dispose();
         }
     }
 }
