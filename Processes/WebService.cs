@@ -48,7 +48,7 @@ namespace RalsaZa.Processes
         /// Flags set by SqlCommands and PsqlCommands; StatusChange reads them to decide which query
         /// arrays to run.
         /// </summary>
-        private TypeOfConn s;
+        private TypeOfConn typeOfConn;
         /// <summary>
         /// If ServiceName is null, only the prefix prints, because concatenation treats null as
         /// empty.
@@ -131,7 +131,7 @@ namespace RalsaZa.Processes
             try
             {
                 UpdateStateInLocalDb(status);
-                if (s.IsSQL)
+                if (typeOfConn.IsSQL)
                 {
                     foreach (SqlConf conn in SqlClArr)
                     {
@@ -140,7 +140,7 @@ namespace RalsaZa.Processes
 
                     }
                 }
-                if (s.IsPSQL)
+                if (typeOfConn.IsPSQL)
                 {
                     foreach (PsqlConf conn in PsqlClArr)
                     {
@@ -149,7 +149,7 @@ namespace RalsaZa.Processes
 
                     }
                 }
-                if (s.IsOracle)
+                if (typeOfConn.IsOracle)
                 {
 
                 }
@@ -221,9 +221,9 @@ namespace RalsaZa.Processes
                     };
                     i++;
                 }
-                s.IsSQL = true;
+                typeOfConn.IsSQL = true;
             }
-            else s.IsSQL = false;
+            else typeOfConn.IsSQL = false;
         }
         /// <summary>
         /// Same as SqlCommands for rows whose Typeconnect is "PSQL".
@@ -246,9 +246,9 @@ namespace RalsaZa.Processes
                     };
                     i++;
                 }
-                s.IsPSQL = true;
+                typeOfConn.IsPSQL = true;
             }
-            else s.IsPSQL = false;
+            else typeOfConn.IsPSQL = false;
         }
     }
 }

@@ -47,7 +47,7 @@ namespace RalsaZa.Processes
         /// Flags set by SqlCommands and PsqlCommands; StatusChange reads them to decide which query
         /// arrays to run.
         /// </summary>
-        private TypeOfConn s;
+        private TypeOfConn typeOfConn;
         /// <summary>
         /// A null ServiceName still prints, since string concatenation turns null into an empty
         /// string.
@@ -128,7 +128,7 @@ namespace RalsaZa.Processes
             try
             {
                 UpdateStateInLocalDb(status);
-                if (s.IsSQL)
+                if (typeOfConn.IsSQL)
                 {
                     foreach (SqlConf conn in SqlClArr)
                     {
@@ -137,7 +137,7 @@ namespace RalsaZa.Processes
 
                     }
                 }
-                if (s.IsPSQL)
+                if (typeOfConn.IsPSQL)
                 {
                     foreach (PsqlConf conn in PsqlClArr)
                     {
@@ -146,7 +146,7 @@ namespace RalsaZa.Processes
 
                     }
                 }
-                if (s.IsOracle)
+                if (typeOfConn.IsOracle)
                 {
 
                 }
@@ -213,9 +213,9 @@ namespace RalsaZa.Processes
                     };
                     i++;
                 }
-                s.IsSQL = true;
+                typeOfConn.IsSQL = true;
             }
-            else s.IsSQL = false;
+            else typeOfConn.IsSQL = false;
         }
         /// <summary>
         /// Same as SqlCommands for rows whose Typeconnect is "PSQL".
@@ -238,9 +238,9 @@ namespace RalsaZa.Processes
                     };
                     i++;
                 }
-                s.IsPSQL = true;
+                typeOfConn.IsPSQL = true;
             }
-            else s.IsPSQL = false;
+            else typeOfConn.IsPSQL = false;
         }
     }
 }
