@@ -17,9 +17,9 @@ namespace RalsaZa.Connections
         {
             // Contains is ordinal and case-sensitive, so "SELECT 1" takes the else branch, and a
             // null Query throws.
-            bool resTypeOfDatabase = Query.Contains("select");
+            bool isSelectQuery = Query.Contains("select");
 
-            if (resTypeOfDatabase == true)
+            if (isSelectQuery == true)
             {
                 using NpgsqlConnection cnn = new NpgsqlConnection(ConnectionString);
                     cnn.Open();

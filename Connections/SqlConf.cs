@@ -17,9 +17,9 @@ namespace RalsaZa.Connections
         {
             // The match is case-sensitive: "Select" falls through to ExecuteNonQuery, and a null
             // Query raises NullReferenceException.
-            bool resTypeOfDatabase = Query.Contains("select");
+            bool isSelectQuery = Query.Contains("select");
 
-            if (resTypeOfDatabase == true)
+            if (isSelectQuery == true)
             {
                 using SqlConnection cnn = new SqlConnection(ConnectionString);
                 cnn.Open();

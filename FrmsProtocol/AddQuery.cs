@@ -20,9 +20,9 @@ namespace RalsaZa.FrmsProtocol
         private void AddQuery_Load(object sender, EventArgs e)
         {
             using var db = new WatchDogContext();
-            var c = from s in db.Servicelists
-                    select s;
-            comboBoxServiceID.DataSource = c.ToList();
+            var services = from s in db.Servicelists
+                           select s;
+            comboBoxServiceID.DataSource = services.ToList();
             comboBoxServiceID.DisplayMember = "Servicename";
             comboBoxServiceID.ValueMember = "Id";
             comboBoxTypeConnect.SelectedIndex = 0;
